@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+
+namespace QuataTix.Revit.Extentions.VB
+{
+    public class GlobalConstantsIE
+    {
+        internal const string RulesConfigurationChangesVersion = "1.1";
+        internal const string RulesConfigurationFileName = "_RulesConfiguration.xml";
+        internal const string RulesConfigurationChangesFileName = "_RulesConfigurationChanges.xml";
+
+        internal const string ElementGroupingRoomNumber = "RoomNumber";
+
+        internal const string RoomPowerParameterName = "Design Heating Load";
+        internal const string ElementTypePowerParameterName = "Power";
+
+        internal const string HostID = "HostID";
+        internal const string Rule_FieldName = "Rule";
+        internal const string BeamDetailType = "Beam Detail Type";
+        internal const string H3 = "H3";
+        internal const string ColumnDetailType = "Column Detail Type";
+        internal const string DistanceTo_ParameterName = "Distance To";
+        internal const string ConnectionRotation_ParameterName = "Connection Rotation";
+
+        internal static bool ShowAdditionalParameters = true;
+
+        internal static bool IsSmartHangers = false;
+        /// <summary>
+        /// Several entries repeat the values of the rule field constants below as literal strings,
+        /// so renaming one of those constants does not change this list; both must be edited
+        /// together. The list is static and mutable, so any change made at run time is seen by
+        /// every user.
+        /// </summary>
+        internal static List<string> SmartHangersRulesOrder = new List<string>()
+        {
+            "LayoutRule",
+            "LayoutRuleValue",
+            "Justification",
+            "SEExtension",
+            "SEExtensionOption",
+            "Offset",
+
+
+            "ConnectionType",
+            "ConnectionDirection",
+            "Connect2Category",
+            "IntersectionCategory",
+            "IntersectionFamilyType"
+        };
+
+        /// <summary>
+        /// As a public const, this value is copied into other assemblies when they compile, so they
+        /// must be rebuilt after it changes.
+        /// </summary>
+        public const string ConnectionType_RuleParameterName = "ConnectionType";
+        internal const string ConnectionType_V_RuleParameterName = "V";
+        internal const string ConnectionType_H_RuleParameterName = "H";
+        internal const string ConnectionDirection_RuleParameterName = "ConnectionDirection";
+        internal const string Connect2Category_RuleParameterName = "Connect2Category";
+        internal const string IntersectionCategory_RuleParameterName = "IntersectionCategory";
+        internal const string IntersectionFamilyType_RuleParameterName = "IntersectionFamilyType";
+        internal const string IntersectionMaxDistance_RuleParameterName = "IntersectionMaxDistance";
+
+
+        internal const bool AllowVerticalElementsInHorizontalFaceInsert = true;
+        internal const bool AllowVerticalElementsInSplit = true;
+
+
+    }
+}
