@@ -1,6 +1,3 @@
-using Autodesk.Revit.DB.Electrical;
-using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.DB.Plumbing;
 using System.Collections.Generic;
 using System.Xml.Linq;
 

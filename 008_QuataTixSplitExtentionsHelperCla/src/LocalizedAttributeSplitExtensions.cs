@@ -1,4 +1,4 @@
-using Tallenex.Mui;
+using Ac.Mui;
 using System.Text;
 
 namespace QuataTix.SplitExtentions.HelperClasses {

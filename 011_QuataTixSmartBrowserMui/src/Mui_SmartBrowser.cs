@@ -1,7 +1,6 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
-using System.Windows;
 using Ac.Mui;
 using Microsoft.Win32;
 using System.Windows.Forms;

@@ -1,7 +1,5 @@
 using QuataTix.CncWood.Service.ExportToCdt.Analizer;
-using QuataTix.Utilities.Mathematics.Points;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
 using System.Collections.Generic;
 
 namespace QuataTix.CncWood.Service.CncDataFormat

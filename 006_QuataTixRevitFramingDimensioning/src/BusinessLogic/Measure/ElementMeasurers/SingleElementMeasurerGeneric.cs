@@ -1,12 +1,9 @@
-using QuataTix.BimCore.ElementAnalyzers.Inspectors.ElementInspectors;
 using QuataTix.BimCore.ElementMeasurers.ElementTypeMeasurers;
 using QuataTix.ElementExtentions;
-using QuataTix.Geometry.Primitives3d;
 using QuataTix.Revit.Extentions.Interfaces;
 using QuataTix.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
 using QuataTix.Revit.FramingDimensioning.DataAccess.Repositories;
 using QuataTix.Utilities.ComponentModel.Implementations;
-using QuataTix.Wpf.Extensions.Extentions;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using System.Collections.Concurrent;

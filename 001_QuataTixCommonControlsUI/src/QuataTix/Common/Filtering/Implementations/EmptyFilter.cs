@@ -1,0 +1,8 @@
+using QuataTix.Common.Filtering.Interfaces;
+
+namespace QuataTix.Common.Filtering.Implementations
+{
+    public class EmptyFilter<TElement> : IFilter<TElement>
+    {
+    }
+}

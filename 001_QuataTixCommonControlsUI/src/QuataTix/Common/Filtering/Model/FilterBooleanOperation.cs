@@ -1,0 +1,8 @@
+namespace QuataTix.Common.Filtering.Model
+{
+    public enum FilterBooleanOperation
+    {
+        And,
+        Or
+    }
+}

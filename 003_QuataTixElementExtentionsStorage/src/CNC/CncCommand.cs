@@ -1,0 +1,7 @@
+namespace QuataTix.ElementExtentions.StorageClasses.CNC
+{
+    public enum CncCommand
+    {
+        None
+    }
+}

@@ -1,0 +1,6 @@
+namespace QuataTix.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace QuataTix.CompoundStructureExtensions.Classes
+{
+    public class CompoundStructureLayerInfo
+    {
+    }
+}

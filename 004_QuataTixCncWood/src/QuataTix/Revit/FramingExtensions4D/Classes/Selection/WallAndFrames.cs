@@ -1,0 +1,6 @@
+namespace QuataTix.Revit.FramingExtensions4D.Classes.Selection
+{
+    public class WallAndFrames
+    {
+    }
+}

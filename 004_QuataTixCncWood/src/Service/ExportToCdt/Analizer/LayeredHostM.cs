@@ -1,0 +1,6 @@
+namespace QuataTix.CncWood.Service.ExportToCdt.Analizer
+{
+    public class LayeredHostM
+    {
+    }
+}

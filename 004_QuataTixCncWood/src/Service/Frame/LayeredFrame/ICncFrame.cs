@@ -1,0 +1,6 @@
+namespace QuataTix.CncWood.Service.Frame.LayeredFrame
+{
+    public interface ICncFrame
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace QuataTix.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        Normal,
+        Sloped
+    }
+}

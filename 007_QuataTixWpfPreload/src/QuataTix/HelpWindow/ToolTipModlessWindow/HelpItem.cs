@@ -1,0 +1,5 @@
+namespace QuataTix.HelpWindow.ToolTipModlessWindow;
+
+public class HelpItem
+{
+}

@@ -1,0 +1,5 @@
+namespace QuataTix.TreeListViewControl.TreeListViewCustom;
+
+public class TextChangedBehavior
+{
+}

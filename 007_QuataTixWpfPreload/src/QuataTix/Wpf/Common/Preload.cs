@@ -1,0 +1,5 @@
+namespace QuataTix.Wpf.Common;
+
+public class Preload
+{
+}

@@ -1,0 +1,5 @@
+namespace QuataTix.Wpf.Controls;
+
+public class Preload
+{
+}

@@ -1,0 +1,5 @@
+namespace QuataTix.Wpf.Extensions;
+
+public class WpfStylesPreload
+{
+}

@@ -1,0 +1,5 @@
+namespace QuataTix.Wpf.Styles;
+
+public class WpfStylesPreload
+{
+}

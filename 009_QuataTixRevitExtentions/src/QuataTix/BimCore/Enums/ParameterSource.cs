@@ -1,0 +1,7 @@
+namespace QuataTix.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Project
+    }
+}

@@ -1,0 +1,13 @@
+namespace QuataTix.Revit.Extentions.Utilities
+{
+    public static class TranslationUtilities
+    {
+        /// <summary>
+        /// The string for the key in the current language, else the default.
+        /// </summary>
+        public static string GetText(string key, string defaultValue)
+        {
+            return Ac.Mui.Localization.GetString(key, defaultValue);
+        }
+    }
+}

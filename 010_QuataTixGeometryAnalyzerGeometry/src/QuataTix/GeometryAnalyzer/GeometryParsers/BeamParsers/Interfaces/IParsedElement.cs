@@ -1,0 +1,6 @@
+namespace QuataTix.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+public interface IParsedElement
+{
+}
+}

@@ -1,0 +1,6 @@
+namespace QuataTix.GeometryAnalyzer.Models
+{
+public class FaceInfo
+{
+}
+}

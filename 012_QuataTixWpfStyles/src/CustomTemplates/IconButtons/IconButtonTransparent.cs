@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace QuataTix.Wpf.Styles.CustomTemplates.IconButtons;
+
+public class IconButtonTransparent : Button
+{
+}

@@ -1,0 +1,7 @@
+namespace QuataTix.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

@@ -1,0 +1,7 @@
+namespace QuataTix.Utilities.Interfaces
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace QuataTix.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules;
+
+public class SDRule
+{
+}
