@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using QuataTix.BimCore.Filtering.ParameterFilters;
@@ -41,8 +42,8 @@ public class FilteringTests
     }
 
     [Fact]
-    public void NullModelGivesEmptyFilter()
+    public void NullModelFailsInsteadOfGivingEmptyFilter()
     {
-        Assert.IsType<EmptyFilter<Element>>(RecursiveFilteringRulesConverterToFilter<Element, string>.ConstructRecursiveFilter(null, Available));
+        Assert.ThrowsAny<Exception>(() => RecursiveFilteringRulesConverterToFilter<Element, string>.ConstructRecursiveFilter(null, Available));
     }
 }

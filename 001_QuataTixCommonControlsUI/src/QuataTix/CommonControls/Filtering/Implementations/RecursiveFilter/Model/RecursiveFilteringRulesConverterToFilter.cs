@@ -52,11 +52,10 @@ namespace QuataTix.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
             }
             catch (Exception)
             {
+                // A set that cannot be converted fails the whole conversion, so saved rules are never
+                // silently dropped or replaced by an empty filter.
+                throw;
             }
-
-            // Any exception, including a null model or Filters list, yields EmptyFilter instead of
-            // a partial composition.
-            return new EmptyFilter<TElement>();
         }
     }
 }
