@@ -42,9 +42,9 @@ namespace QuataTix.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
                 {
                     foreach (RecursiveFilterSetModel recursiveNodeOperatorSet in model.RecursiveSets)
                     {
-                        IFilter<TElement> parameterValueFilter =
+                        IFilter<TElement> recursiveFilter =
                             ConstructRecursiveFilter(recursiveNodeOperatorSet, availableFilters, filterComposition);
-                        filterComposition.Filters.Add(parameterValueFilter);
+                        filterComposition.Filters.Add(recursiveFilter);
                     }
                 }
 

@@ -17,21 +17,17 @@ namespace QuataTix.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClass
 		public static string CreateSharedParamGuid = "9F2B2CB6-2F4E-4915-B0DB-F47B31083911";
 		public static string CalculatedSortMarkParamGuid = "954C61B0-1066-4FE2-89EE-4832D32C8857";
 
-		public static QuataTix.BimCore.Models.Parameters.ParamInfo ConstructByConfigurationParamInfo()
+		public static ParamInfo ConstructByConfigurationParamInfo()
 		{
-			var paramInfo =
-				new QuataTix.BimCore.Models.Parameters.ParamInfo(ByConfigParamGuid,
-					TranslationUtilities.GetText("globalCaptionParameterByConfiguration",
-						"<Select Predefined Configuration with Parameter>"));
-			return paramInfo;
+			return new ParamInfo(ByConfigParamGuid,
+				TranslationUtilities.GetText("globalCaptionParameterByConfiguration",
+					"<Select Predefined Configuration with Parameter>"));
 		}
-		public static QuataTix.BimCore.Models.Parameters.ParamInfo ConstructCreateSharedParamParamInfo()
+		public static ParamInfo ConstructCreateSharedParamParamInfo()
 		{
-			var paramInfo =
-				new QuataTix.BimCore.Models.Parameters.ParamInfo(CreateSharedParamGuid,
-					TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem",
-						"<Create New Shared Parameter>"));
-			return paramInfo;
+			return new ParamInfo(CreateSharedParamGuid,
+				TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem",
+					"<Create New Shared Parameter>"));
 		}
 		/// <summary>
 		/// Same identifier and caption as the ParamInfo variant above, but for lists built from
@@ -39,18 +35,16 @@ namespace QuataTix.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClass
 		/// </summary>
 		public static ParameterInfo ConstructCreateSharedParamParameterInfo()
 		{
-			var paramInfo =
-				new ParameterInfo(TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem",
-					"<Create New Shared Parameter>"), StorageType.None)
+			return new ParameterInfo(TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem",
+				"<Create New Shared Parameter>"), StorageType.None)
 				{ Virtual = true, Uid = CreateSharedParamGuid };
-			return paramInfo;
 		}
 		/// <summary>
 		/// The sort-mark number is calculated, so the entry is read-only with integer storage.
 		/// </summary>
-		public static QuataTix.BimCore.Models.Parameters.ParamInfo ConstructSortMarkNumberParameterData()
+		public static ParamInfo ConstructSortMarkNumberParameterData()
 		{
-			return new QuataTix.BimCore.Models.Parameters.ParamInfo()
+			return new ParamInfo()
 			{
 				Uid = CalculatedSortMarkParamGuid,
 				Name = TranslationUtilities.GetText("globalCaptionSortMarkNumber",
